@@ -26,7 +26,10 @@ namespace Tests
             process.StandardInput.Write(new string('\r', enters));
             process.StandardInput.Close();
             if (!process.WaitForExit(60000))
+            {
                 process.Kill(true);
+                process.WaitForExit();
+            }
             Assert.Equal(0, process.ExitCode);
             return Regex.Replace(output.Result, @"\x1b(\[[?\d;]*[A-Za-z]|[=>])", "")
                 .Split('\n').Select(line => line.Trim('\r')).Where(line => line != "").ToArray();
